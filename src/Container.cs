@@ -7,10 +7,178 @@ namespace MinoTia.EIS.DTOHL7Service {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class Container : global::System.Data.DataSet {
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void EHL7_ROLERowChangeEventHandler(object sender, EHL7_ROLERowChangeEvent e);
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public delegate void EHL7_ADDRESSRowChangeEventHandler(object sender, global::System.Data.DataRowChangeEventArgs e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class EHL7_ROLEDataTable : global::System.Data.TypedTableBase<EHL7_ROLERow> {
+            
+            private global::System.Data.DataColumn columnPK_ROLE;
+            
+            private global::System.Data.DataColumn columnPLAYER_ENTITY_IDENTIFIER;
+            
+            private global::System.Data.DataColumn columnPLAYER_ENTITY_TYPE_IDENTIFIER;
+            
+            private global::System.Data.DataColumn columnPLAYER_DOMAIN_IDENTIFIER;
+            
+            private global::System.Data.DataColumn columnSCOPER_ENTITY_IDENTIFIER;
+            
+            private global::System.Data.DataColumn columnSCOPER_ENTITY_TYPE_IDENTIFIER;
+            
+            private global::System.Data.DataColumn columnSCOPER_DOMAIN_IDENTIFIER;
+            
+            private global::System.Data.DataColumn columnCLASS_CODE;
+            
+            private global::System.Data.DataColumn columnCLASS_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnCLASS_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnCLASS_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnCODE_CODE;
+            
+            private global::System.Data.DataColumn columnCODE_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnCODE_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnCODE_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnNEGATION_IND;
+            
+            private global::System.Data.DataColumn columnNAME_FAMILY;
+            
+            private global::System.Data.DataColumn columnNAME_FIRST_GIVEN;
+            
+            private global::System.Data.DataColumn columnNAME_SECOND_GIVEN;
+            
+            private global::System.Data.DataColumn columnNAME_PREFIX;
+            
+            private global::System.Data.DataColumn columnNAME_SUFFIX;
+            
+            private global::System.Data.DataColumn columnSTATUS_CODE;
+            
+            private global::System.Data.DataColumn columnSTATUS_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnSTATUS_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnSTATUS_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnEFFECTIVE_TIME_LOW;
+            
+            private global::System.Data.DataColumn columnEFFECTIVE_TIME_HIGH;
+            
+            private global::System.Data.DataColumn columnCERTIFICATE_TEXT;
+            
+            private global::System.Data.DataColumn columnCONFIDENTIALITY_CODE;
+            
+            private global::System.Data.DataColumn columnCONFIDENTIALITY_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnCONFIDENTIALITY_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnCONFIDENTIALITY_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnQUANTITY_NUMERATOR_VALUE;
+            
+            private global::System.Data.DataColumn columnQUANTITY_NUMERATOR_UNIT;
+            
+            private global::System.Data.DataColumn columnQUANTITY_DENOMINATOR_VALUE;
+            
+            private global::System.Data.DataColumn columnQUANTITY_DENOMINATOR_UNIT;
+            
+            private global::System.Data.DataColumn columnPOSITION_NUMBER;
+            
+            private global::System.Data.DataColumn columnAPPROACH_SITE_CODE;
+            
+            private global::System.Data.DataColumn columnAPPROACH_SITE_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnAPPROACH_SITE_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnAPPROACH_SITE_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnTARGET_SITE_CODE;
+            
+            private global::System.Data.DataColumn columnTARGET_SITE_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnTARGET_SITE_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnTARGET_SITE_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnGAUGE_VALUE;
+            
+            private global::System.Data.DataColumn columnGAUGE_UNIT;
+            
+            private global::System.Data.DataColumn columnRECERTIFICATION_TIME;
+            
+            private global::System.Data.DataColumn columnVIP_CODE;
+            
+            private global::System.Data.DataColumn columnVIP_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnVIP_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnVIP_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnEQUIVALENCE_IND;
+            
+            private global::System.Data.DataColumn columnJOB_CODE;
+            
+            private global::System.Data.DataColumn columnJOB_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnJOB_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnJOB_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnJOB_TITLE_NAME;
+            
+            private global::System.Data.DataColumn columnJOB_CLASS_CODE;
+            
+            private global::System.Data.DataColumn columnJOB_CLASS_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnJOB_CLASS_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnJOB_CLASS_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnOCCUPATION_CODE;
+            
+            private global::System.Data.DataColumn columnOCCUPATION_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnOCCUPATION_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnOCCUPATION_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnSALARY_TYPE_CODE;
+            
+            private global::System.Data.DataColumn columnSALARY_TYPE_CODE_SYSTEM;
+            
+            private global::System.Data.DataColumn columnSALARY_TYPE_CODE_SYSTEM_NAME;
+            
+            private global::System.Data.DataColumn columnSALARY_TYPE_DISPLAY_NAME;
+            
+            private global::System.Data.DataColumn columnSALARY_VALUE;
+            
+            private global::System.Data.DataColumn columnSALARY_CURRENCY;
+            
+            private global::System.Data.DataColumn columnHAZARD_EXPOSURE_TEXT;
+            
+            private global::System.Data.DataColumn columnPROTECTIVE_EQUIPMENT_TEXT;
+            
+            private global::System.Data.DataColumn columnDATA_TYPE;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event EHL7_ROLERowChangeEventHandler EHL7_ROLERowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event EHL7_ROLERowChangeEventHandler EHL7_ROLERowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event EHL7_ROLERowChangeEventHandler EHL7_ROLERowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public event EHL7_ROLERowChangeEventHandler EHL7_ROLERowDeleted;
             
             /// <summary>
             /// Adds the columns in the order that fixes their ordinals, so ItemArray positions and
@@ -477,6 +645,119 @@ namespace MinoTia.EIS.DTOHL7Service {
                     // Returns the field exactly as stored; it stays null until the table's columns
                     // have been bound.
                     return this.columnFK_ENTITY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal void InitVars() {
+                this.columnFK_ENTITY = base.Columns["FK_ENTITY"];
+                this.columnFK_ROLE = base.Columns["FK_ROLE"];
+                this.columnUSE = base.Columns["USE"];
+                this.columnHOUSE_NUMBER = base.Columns["HOUSE_NUMBER"];
+                this.columnDIRECTION = base.Columns["DIRECTION"];
+                this.columnSTREET_NAME = base.Columns["STREET_NAME"];
+                this.columnADDITIONAL_LOCATOR = base.Columns["ADDITIONAL_LOCATOR"];
+                this.columnCITY = base.Columns["CITY"];
+                this.columnCOUNTY = base.Columns["COUNTY"];
+                this.columnCOUNTRY = base.Columns["COUNTRY"];
+                this.columnPOSTAL_CODE = base.Columns["POSTAL_CODE"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            private void InitClass() {
+                this.columnFK_ENTITY = new global::System.Data.DataColumn("FK_ENTITY", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFK_ENTITY);
+                this.columnFK_ROLE = new global::System.Data.DataColumn("FK_ROLE", typeof(int), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFK_ROLE);
+                this.columnUSE = new global::System.Data.DataColumn("USE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnUSE);
+                this.columnHOUSE_NUMBER = new global::System.Data.DataColumn("HOUSE_NUMBER", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHOUSE_NUMBER);
+                this.columnDIRECTION = new global::System.Data.DataColumn("DIRECTION", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDIRECTION);
+                this.columnSTREET_NAME = new global::System.Data.DataColumn("STREET_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTREET_NAME);
+                this.columnADDITIONAL_LOCATOR = new global::System.Data.DataColumn("ADDITIONAL_LOCATOR", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnADDITIONAL_LOCATOR);
+                this.columnCITY = new global::System.Data.DataColumn("CITY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCITY);
+                this.columnCOUNTY = new global::System.Data.DataColumn("COUNTY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOUNTY);
+                this.columnCOUNTRY = new global::System.Data.DataColumn("COUNTRY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCOUNTRY);
+                this.columnPOSTAL_CODE = new global::System.Data.DataColumn("POSTAL_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPOSTAL_CODE);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new EHL7_ADDRESSRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(EHL7_ADDRESSRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class EHL7_ROLERow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal EHL7_ROLERow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class EHL7_ADDRESSRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            internal EHL7_ADDRESSRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public class EHL7_ROLERowChangeEvent : global::System.EventArgs {
+            
+            private EHL7_ROLERow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public EHL7_ROLERowChangeEvent(EHL7_ROLERow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public EHL7_ROLERow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
                 }
             }
         }
