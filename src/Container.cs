@@ -13,6 +13,45 @@ namespace MinoTia.EIS.DTOHL7Service {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         public delegate void EHL7_ADDRESSRowChangeEventHandler(object sender, global::System.Data.DataRowChangeEventArgs e);
         
+        private EHL7_ROLEDataTable tableEHL7_ROLE;
+        
+        private EHL7_ADDRESSDataTable tableEHL7_ADDRESS;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public Container() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public EHL7_ROLEDataTable EHL7_ROLE {
+            get {
+                return this.tableEHL7_ROLE;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        public EHL7_ADDRESSDataTable EHL7_ADDRESS {
+            get {
+                return this.tableEHL7_ADDRESS;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "Container";
+            this.Namespace = "http://tempuri.org/Container.xsd";
+            this.tableEHL7_ROLE = new EHL7_ROLEDataTable();
+            base.Tables.Add(this.tableEHL7_ROLE);
+            this.tableEHL7_ADDRESS = new EHL7_ADDRESSDataTable();
+            base.Tables.Add(this.tableEHL7_ADDRESS);
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
@@ -179,6 +218,15 @@ namespace MinoTia.EIS.DTOHL7Service {
             
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public event EHL7_ROLERowChangeEventHandler EHL7_ROLERowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public EHL7_ROLEDataTable() {
+                this.TableName = "EHL7_ROLE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
             
             /// <summary>
             /// Adds the columns in the order that fixes their ordinals, so ItemArray positions and
