@@ -441,7 +441,7 @@ namespace MinoTia.EIS.DTOHL7Service {
                 this.columnCONFIDENTIALITY_CODE_SYSTEM_NAME.MaxLength = 250;
                 this.columnCONFIDENTIALITY_DISPLAY_NAME.MaxLength = 250;
                 this.columnQUANTITY_NUMERATOR_UNIT.MaxLength = 100;
-                this.columnQUANTITY_DENOMINATOR_VALUE.Caption = "QUANTITY_NUMERATOR_VALUE";
+                this.columnQUANTITY_DENOMINATOR_VALUE.Caption = "QUANTITY_DENOMINATOR_VALUE";
                 this.columnQUANTITY_DENOMINATOR_UNIT.MaxLength = 100;
             }
             

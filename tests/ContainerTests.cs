@@ -30,6 +30,7 @@ public class ContainerTests
         Assert.Throws<ConstraintException>(() => AddRole(roles, 1, "DUP"));
         Assert.Throws<NoNullAllowedException>(() => roles.Rows.Add(roles.NewEHL7_ROLERow()));
         Assert.Throws<ArgumentException>(() => roles.Rows.Find(1)["CLASS_CODE"] = new string('x', 251));
+        Assert.Equal("QUANTITY_DENOMINATOR_VALUE", roles.Columns["QUANTITY_DENOMINATOR_VALUE"].Caption);
     }
 
     [Fact]
